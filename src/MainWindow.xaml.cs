@@ -25,7 +25,7 @@ namespace Copy_School_E_Mail
             string directory = System.IO.Path.GetDirectoryName(exePath);
             string path = directory + "\\Email.json";
 
-            StreamReader reader = new StreamReader(path);
+            using StreamReader reader = new StreamReader(path);
             string json = reader.ReadToEnd();
             jsonModel = JsonConvert.DeserializeObject<JsonModel>(json);
 
